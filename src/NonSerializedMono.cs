@@ -1,0 +1,55 @@
+using System;
+
+/// <summary>
+/// Internal, so only this assembly can use it, unlike the public ShortSampleBuffer below.
+/// </summary>
+internal class AudioFrameReader : BufferBase<float>, ISampleStream<float>, IDisposable, IAudioProcessor
+{
+    private double phase;
+    private long sampleIndex;
+
+    public int Channels
+    {
+        get { return 0; }
+    }
+
+    public int Frequency
+    {
+        get { return 0; }
+    }
+
+    public string Codec
+    {
+        get { return null; }
+    }
+
+    public void Dispose() { }
+
+    public bool ReadSamples(float[] buf)
+    {
+        return false;
+    }
+}
+
+public class ShortSampleBuffer : ChunkedBufferBase<short>, IDisposable
+{
+    public short LeftSample { get; set; }
+
+    public short RightSample { get; set; }
+
+    /// <summary>
+    /// Setters are private, so only this buffer updates the tracked range; callers just read it.
+    /// </summary>
+    public short MinSample { get; private set; }
+
+    public short MaxSample { get; private set; }
+
+    public bool IsClipped { get; set; }
+
+	public short[] Process(short[] buf)
+	{
+		return null;
+	}
+
+    public void Dispose() { }
+}
