@@ -20,3 +20,5 @@ public interface IByteWriter
 {
     void WriteBytes(byte[] buf, int offset, int length);
 }
+
+public class AudioFormat { }

@@ -14,3 +14,5 @@ public interface ILoggable : IVoiceProvider
 {
     bool IsLoggingEnabled { get; set; }
 }
+
+public class VoiceStream { }

@@ -53,3 +53,16 @@ public class ShortSampleBuffer : ChunkedBufferBase<short>, IDisposable
 
     public void Dispose() { }
 }
+
+public abstract class BufferBase<T> { }
+
+public abstract class ChunkedBufferBase<T> : BufferBase<T> { }
+
+public interface ISampleStream<T>
+{
+    int Channels { get; }
+    int Frequency { get; }
+    bool ReadSamples(T[] buf);
+}
+
+public interface IAudioProcessor { }
