@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
@@ -8,6 +9,6 @@ public class ByteArrayUtil
 {
     public static string BuildKey(byte[] first, byte[] second)
     {
-        return "";
+        return Convert.ToBase64String(first) + ":" + Convert.ToBase64String(second);
     }
 }

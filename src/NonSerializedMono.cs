@@ -48,7 +48,15 @@ public class ShortSampleBuffer : ChunkedBufferBase<short>, IDisposable
 
 	public short[] Process(short[] buf)
 	{
-		return null;
+		foreach (var sample in buf)
+		{
+			MinSample = Math.Min(MinSample, sample);
+			MaxSample = Math.Max(MaxSample, sample);
+			IsClipped |= sample == short.MinValue || sample == short.MaxValue;
+		}
+		LeftSample = buf[buf.Length - 2];
+		RightSample = buf[buf.Length - 1];
+		return buf;
 	}
 
     public void Dispose() { }
