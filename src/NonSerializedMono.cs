@@ -10,12 +10,12 @@ internal class AudioFrameReader : BufferBase<float>, ISampleStream<float>, IDisp
 
     public int Channels
     {
-        get { return 0; }
+        get { return 1; }
     }
 
     public int Frequency
     {
-        get { return 0; }
+        get { return 48000; }
     }
 
     public string Codec
@@ -27,7 +27,12 @@ internal class AudioFrameReader : BufferBase<float>, ISampleStream<float>, IDisp
 
     public bool ReadSamples(float[] buf)
     {
-        return false;
+        for (var i = 0; i < buf.Length; i++, sampleIndex++)
+        {
+            buf[i] = (float)Math.Sin(phase);
+            phase += 2 * Math.PI * 440 / Frequency;
+        }
+        return true;
     }
 }
 

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Xunit;
 
 public class Tests
@@ -19,5 +21,15 @@ public class Tests
         Assert.Equal(short.MaxValue, buffer.MaxSample);
         Assert.Equal(-7, buffer.LeftSample);
         Assert.True(buffer.IsClipped);
+    }
+
+    [Fact]
+    public void ExampleShowsLossAndTheToneRange()
+    {
+        var screen = new StringWriter();
+        Console.SetOut(screen);
+        Example.Main(new[] { "Voice stats", "Loss", "Encoder and levels" });
+        Assert.Contains("Lost 0 frames", screen.ToString());
+        Assert.Contains("-32767 to 32767", screen.ToString());
     }
 }

@@ -28,18 +28,38 @@ namespace Photon.Voice.Unity.UtilityScripts
 
         private void OnEnable()
         {
+            voiceClient = GetComponent<VoiceConnection>();
+            statsPeer = voiceClient.Peer;
+            voiceStats = voiceClient.Stats;
         }
 
         private void Update()
         {
+            statsPeer.TrafficStatsEnabled = show;
         }
 
         private void OnGUI()
         {
+            show = GUILayout.Toggle(show, "Voice stats");
+            if (show)
+            {
+                statRect = GUI.Window(windowId, statRect, DrawStatsGui, "Voice stats");
+            }
         }
 
         private void DrawStatsGui(int windowID)
         {
+            showLevelMeter = GUILayout.Toggle(showLevelMeter, "Level meter");
+            showLoss = GUILayout.Toggle(showLoss, "Loss");
+            showJitterGraph = GUILayout.Toggle(showJitterGraph, "Jitter graph");
+            showBuffers = GUILayout.Toggle(showBuffers, "Buffers");
+            showEncoderAndLevels = GUILayout.Toggle(showEncoderAndLevels, "Encoder and levels");
+            var levels = voiceStats.Levels;
+            if (showLevelMeter) GUILayout.Label(new string('|', levels.MaxSample / 2048));
+            if (showLoss) GUILayout.Label($"Lost {voiceStats.FramesLost} frames");
+            if (showJitterGraph) GUILayout.Label(new string('|', voiceStats.Jitter) + " ms");
+            if (showBuffers) GUILayout.Label($"L {levels.LeftSample} R {levels.RightSample}");
+            if (showEncoderAndLevels) GUILayout.Label($"{levels.MinSample} to {levels.MaxSample}, clipped: {levels.IsClipped}");
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Photon.Voice.Unity.UtilityScripts
     {
         void Start()
         {
-
+            GetComponent<Recorder>().Source = new AudioFrameReader();
         }
     }
 }
